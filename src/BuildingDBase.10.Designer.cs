@@ -19,7 +19,6 @@ namespace DraveLin {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CAPSRow : global::System.Data.DataRow {
-            private CAPSDataTable tableCAPS;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool B2 {

@@ -1007,6 +1007,46 @@ namespace DraveLin {
                     this[this.tableIPC_Nr.ToColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsIDNull() {
+                return this.IsNull(this.tableIPC_Nr.IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetIDNull() {
+                this[this.tableIPC_Nr.IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsNrNull() {
+                return this.IsNull(this.tableIPC_Nr.NrColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetNrNull() {
+                this[this.tableIPC_Nr.NrColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFromNull() {
+                return this.IsNull(this.tableIPC_Nr.FromColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFromNull() {
+                this[this.tableIPC_Nr.FromColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsToNull() {
+                return this.IsNull(this.tableIPC_Nr.ToColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetToNull() {
+                this[this.tableIPC_Nr.ToColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

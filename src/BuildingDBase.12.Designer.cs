@@ -5,6 +5,60 @@ namespace DraveLin {
 
         #region Nested type: RampRow
         public partial class RampRow : global::System.Data.DataRow {
+            
+            private RampDataTable tableRamp;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RampRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRamp = ((RampDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int FID {
+                get {
+                    try {
+                        return ((int)(this[this.tableRamp.FIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FID\' in table \'Ramp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRamp.FIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Name {
+                get {
+                    try {
+                        return ((string)(this[this.tableRamp.NameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Name\' in table \'Ramp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRamp.NameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LF {
+                get {
+                    try {
+                        return ((double)(this[this.tableRamp.LFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LF\' in table \'Ramp\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableRamp.LFColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double LT {
                 get {

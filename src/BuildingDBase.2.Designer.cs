@@ -4,13 +4,6 @@ using System;
 
 namespace DraveLin {
 
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-[Serializable()]
-[System.ComponentModel.DesignerCategoryAttribute("code")]
-[System.ComponentModel.ToolboxItem(true)]
-[System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-[System.Xml.Serialization.XmlRootAttribute("BuildingDBase")]
-[System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 public partial class BuildingDBase : System.Data.DataSet {
 /// <summary>
 ///Represents the strongly named DataTable class.

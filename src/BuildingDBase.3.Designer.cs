@@ -9,7 +9,418 @@ namespace DraveLin {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DTDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnCH;
+            
+            private global::System.Data.DataColumn columnST;
+            
+            private global::System.Data.DataColumn columnBW;
+            
+            private global::System.Data.DataColumn columnBH;
+            
+            private global::System.Data.DataColumn columnWT;
+            
+            private global::System.Data.DataColumn columnOX;
+            
+            private global::System.Data.DataColumn columnOY;
+            
+            private global::System.Data.DataColumn columnOW;
+            
+            private global::System.Data.DataColumn columnOH;
+            
+            private global::System.Data.DataColumn columnLT;
+            
+            private global::System.Data.DataColumn columnLH;
+            
+            private global::System.Data.DataColumn columnLLO;
+            
+            private global::System.Data.DataColumn columnLRO;
+            
+            private global::System.Data.DataColumn columnSST;
+            
+            private global::System.Data.DataColumn columnSET;
+            
+            private global::System.Data.DataColumn columnSP;
+            
+            private global::System.Data.DataColumn columnFW;
+            
+            private global::System.Data.DataColumn columnLW;
+            
+            private global::System.Data.DataColumn columnWSW;
+            
+            private global::System.Data.DataColumn columnWST;
+            
+            private global::System.Data.DataColumn columnRZR;
+            
+            private global::System.Data.DataColumn columnTRD;
+            
+            private global::System.Data.DataColumn columnPCCHt;
+            
+            private global::System.Data.DataColumn columnFHt;
+            
+            private global::System.Data.DataColumn columnFOfset;
+            
+            private global::System.Data.DataColumn columnFLvl;
+            
+            private global::System.Data.DataColumn columnPLvl;
+            
+            private global::System.Data.DataColumn columnRRHt;
+            
+            private DTRowChangeEventHandler r;
+            
+            private DTRowChangeEventHandler s;
+            
+            private DTRowChangeEventHandler t;
+            
+            private DTRowChangeEventHandler u;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DTDataTable() {
+                this.TableName = "DT";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DTDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected DTDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHColumn {
+                get {
+                    return this.columnCH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STColumn {
+                get {
+                    return this.columnST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BWColumn {
+                get {
+                    return this.columnBW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BHColumn {
+                get {
+                    return this.columnBH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WTColumn {
+                get {
+                    return this.columnWT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OXColumn {
+                get {
+                    return this.columnOX;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OYColumn {
+                get {
+                    return this.columnOY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OWColumn {
+                get {
+                    return this.columnOW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OHColumn {
+                get {
+                    return this.columnOH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LTColumn {
+                get {
+                    return this.columnLT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LHColumn {
+                get {
+                    return this.columnLH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LLOColumn {
+                get {
+                    return this.columnLLO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LROColumn {
+                get {
+                    return this.columnLRO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SSTColumn {
+                get {
+                    return this.columnSST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SETColumn {
+                get {
+                    return this.columnSET;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPColumn {
+                get {
+                    return this.columnSP;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FWColumn {
+                get {
+                    return this.columnFW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LWColumn {
+                get {
+                    return this.columnLW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WSWColumn {
+                get {
+                    return this.columnWSW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WSTColumn {
+                get {
+                    return this.columnWST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RZRColumn {
+                get {
+                    return this.columnRZR;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TRDColumn {
+                get {
+                    return this.columnTRD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PCCHtColumn {
+                get {
+                    return this.columnPCCHt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FHtColumn {
+                get {
+                    return this.columnFHt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FOfsetColumn {
+                get {
+                    return this.columnFOfset;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FLvlColumn {
+                get {
+                    return this.columnFLvl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PLvlColumn {
+                get {
+                    return this.columnPLvl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RRHtColumn {
+                get {
+                    return this.columnRRHt;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DTRow this[int index] {
+                get {
+                    return ((DTRow)(this.Rows[index]));
+                }
+            }
+            
+            public event DTRowChangeEventHandler DTRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.r += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.r -= value;
+                }
+            }
+            
+            public event DTRowChangeEventHandler DTRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.s += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.s -= value;
+                }
+            }
+            
+            public event DTRowChangeEventHandler DTRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.t += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.t -= value;
+                }
+            }
+            
+            public event DTRowChangeEventHandler DTRowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.u += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.u -= value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDTRow(DTRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DTRow AddDTRow(double CH, double ST, double BW, double BH, double WT, double OX, double OY, double OW, double OH, double LT, double LH, double LLO, double LRO, double SST, double SET, double SP, double FW, double LW, double WSW, double WST, double RZR, double TRD, double PCCHt, double FHt, double FOfset, double FLvl, double PLvl, double RRHt) {
+                DTRow rowDTRow = ((DTRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        CH,
+                        ST,
+                        BW,
+                        BH,
+                        WT,
+                        OX,
+                        OY,
+                        OW,
+                        OH,
+                        LT,
+                        LH,
+                        LLO,
+                        LRO,
+                        SST,
+                        SET,
+                        SP,
+                        FW,
+                        LW,
+                        WSW,
+                        WST,
+                        RZR,
+                        TRD,
+                        PCCHt,
+                        FHt,
+                        FOfset,
+                        FLvl,
+                        PLvl,
+                        RRHt};
+                rowDTRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowDTRow);
+                return rowDTRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                DTDataTable cln = ((DTDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new DTDataTable();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
@@ -735,6 +1146,68 @@ namespace DraveLin {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveCOLRow(COLRow row) {
                 this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                BuildingDBase ds = new BuildingDBase();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "COLDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

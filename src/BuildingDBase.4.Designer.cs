@@ -5,6 +5,474 @@ namespace DraveLin {
 
         
         public partial class FDRow : global::System.Data.DataRow {
+            
+            private FDDataTable tableFD;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FDRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFD = ((FDDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableFD.IDColumn]));
+                }
+                set {
+                    this[this.tableFD.IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FN {
+                get {
+                    try {
+                        return ((string)(this[this.tableFD.FNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'FN\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.FNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CLF {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.CLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CLF\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.CLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double CLT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.CLTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'CLT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.CLTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double BLF {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.BLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BLF\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.BLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double BLT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.BLTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BLT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.BLTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double BT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.BTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'BT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.BTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double WT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.WTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.WTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double WLF {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.WLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WLF\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.WLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double WLT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.WLTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'WLT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.WLTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SLF {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.SLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SLF\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.SLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SLT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.SLTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SLT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.SLTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OX {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.OXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OX\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.OXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OY {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.OYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OY\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.OYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OW {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.OWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OW\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.OWColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double OH {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.OHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'OH\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.OHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LT {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.LTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LT\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.LTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LH {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.LHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LH\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.LHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LLO {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.LLOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LLO\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.LLOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double LRO {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.LROColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LRO\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.LROColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SST {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.SSTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SST\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.SSTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double SET {
+                get {
+                    try {
+                        return ((double)(this[this.tableFD.SETColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SET\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.SETColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int N1 {
+                get {
+                    try {
+                        return ((int)(this[this.tableFD.N1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'N1\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.N1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int N2 {
+                get {
+                    try {
+                        return ((int)(this[this.tableFD.N2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'N2\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.N2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int N3 {
+                get {
+                    try {
+                        return ((int)(this[this.tableFD.N3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'N3\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.N3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int N4 {
+                get {
+                    try {
+                        return ((int)(this[this.tableFD.N4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'N4\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.N4Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int N5 {
+                get {
+                    try {
+                        return ((int)(this[this.tableFD.N5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'N5\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.N5Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string T1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableFD.T1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'T1\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.T1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string T2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableFD.T2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'T2\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.T2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string T3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableFD.T3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'T3\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.T3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string T4 {
+                get {
+                    try {
+                        return ((string)(this[this.tableFD.T4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'T4\' in table \'FD\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableFD.T4Column] = value;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string T5 {

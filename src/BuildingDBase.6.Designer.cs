@@ -6,17 +6,9 @@ namespace DraveLin {
     /// <summary>
     ///ZClase TypedDataSet que representa un conjunto de datos fuertemente tipado.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("BuildingDBase")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class BuildingDBase : global::System.Data.DataSet {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DTRow : global::System.Data.DataRow {
-            private DTDataTable tableDT;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double SP {
                 get {

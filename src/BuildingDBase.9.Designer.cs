@@ -714,7 +714,6 @@ namespace DraveLin {
             }
         }
 
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CAPSRow : System.Data.DataRow {
             private CAPSDataTable tableCAPS;
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -783,7 +783,6 @@ namespace DraveLin {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DTRow : global::System.Data.DataRow {
             
             private DTDataTable tableDT;

@@ -536,6 +536,115 @@ namespace DraveLin {
                 // until it is added.
                 return ((LINERow)(this.NewRow()));
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new LINERow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(LINERow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.LINERowChanged != null)) {
+                    this.LINERowChanged(this, new LINERowChangeEvent(((LINERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.LINERowChanging != null)) {
+                    this.LINERowChanging(this, new LINERowChangeEvent(((LINERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.LINERowDeleted != null)) {
+                    this.LINERowDeleted(this, new LINERowChangeEvent(((LINERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.LINERowDeleting != null)) {
+                    this.LINERowDeleting(this, new LINERowChangeEvent(((LINERow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveLINERow(LINERow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                BuildingDBase ds = new BuildingDBase();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "LINEDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
         
         public partial class FDDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
@@ -683,8 +792,8 @@ namespace DraveLin {
                 // The base handler runs first, so DataTable's own RowChanged subscribers see the
                 // change before the typed FDRowChanged event.
                 base.OnRowChanged(e);
-                if ((this.FDRowChanged != null)) {
-                    this.FDRowChanged(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
+                if ((this.FDRowChangedEvent != null)) {
+                    this.FDRowChangedEvent(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
                 }
             }
             
@@ -693,16 +802,16 @@ namespace DraveLin {
                 // The typed event is raised only when it has subscribers. e.Action tells them
                 // whether this is an add, change, commit or rollback.
                 base.OnRowChanging(e);
-                if ((this.FDRowChanging != null)) {
-                    this.FDRowChanging(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
+                if ((this.FDRowChangingEvent != null)) {
+                    this.FDRowChangingEvent(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.FDRowDeleted != null)) {
-                    this.FDRowDeleted(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
+                if ((this.FDRowDeletedEvent != null)) {
+                    this.FDRowDeletedEvent(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
                 }
             }
             
@@ -711,8 +820,8 @@ namespace DraveLin {
                 // Deleting fires before the row is marked deleted, so handlers can still read its
                 // current values.
                 base.OnRowDeleting(e);
-                if ((this.FDRowDeleting != null)) {
-                    this.FDRowDeleting(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
+                if ((this.FDRowDeletingEvent != null)) {
+                    this.FDRowDeletingEvent(this, new FDRowChangeEvent(((FDRow)(e.Row)), e.Action));
                 }
             }
             
