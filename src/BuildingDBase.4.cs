@@ -1019,7 +1019,7 @@ namespace DraveLin {
             public int PID {
                 get {
                     try {
-                        // Parent key for this slab; a DBNull value throws here.
+                        // Parent key for this PCC row; a DBNull value throws here.
                         return ((int)(this[this.tablePCC.PIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {

@@ -24,8 +24,8 @@ namespace DraveLin {
                     }
                 }
                 set {
-                    // Assigning null stores a null reference rather than DBNull, so use
-                    // SetRfOldNull to mark the value as missing.
+                    // Assigning null stores DBNull, the same as SetRfOldNull, so IsRfOldNull
+                    // then returns true.
                     this[this.tableRfLines.RfOldColumn] = value;
                 }
             }
@@ -1064,8 +1064,8 @@ namespace DraveLin {
             public int LId {
                 get {
                     try {
-                        // LId and AId are plain int columns with no relation declared on this row,
-                        // so no parent lookup is available through them.
+                        // LId and AId are the keys of the parent LINE and ARC rows; LINERow and
+                        // ARCRow look those parents up through FK_LINE_Opening and FK_ARC_Opening.
                         return ((int)(this[this.tableOpening.LIdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
