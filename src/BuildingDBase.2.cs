@@ -29,13 +29,13 @@ namespace DraveLin {
             
             private global::System.Data.DataColumn columnVol;
             
-            private FootingsRowChangeEventHandler bg;
+            private FootingsRowChangeEventHandler FootingsRowChangingEvent;
             
-            private FootingsRowChangeEventHandler bh;
+            private FootingsRowChangeEventHandler FootingsRowChangedEvent;
             
-            private FootingsRowChangeEventHandler bi;
+            private FootingsRowChangeEventHandler FootingsRowDeletingEvent;
             
-            private FootingsRowChangeEventHandler bj;
+            private FootingsRowChangeEventHandler FootingsRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FootingsDataTable() {
@@ -169,33 +169,33 @@ namespace DraveLin {
             public event FootingsRowChangeEventHandler FootingsRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bg += value;
+                    this.FootingsRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bg -= value;
+                    this.FootingsRowChangingEvent -= value;
                 }
             }
             
             public event FootingsRowChangeEventHandler FootingsRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bh += value;
+                    this.FootingsRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bh -= value;
+                    this.FootingsRowChangedEvent -= value;
                 }
             }
             
             public event FootingsRowChangeEventHandler FootingsRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bi += value;
+                    this.FootingsRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bi -= value;
+                    this.FootingsRowDeletingEvent -= value;
                 }
             }
 
@@ -206,11 +206,11 @@ namespace DraveLin {
             public event FootingsRowChangeEventHandler FootingsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bj += value;
+                    this.FootingsRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bj -= value;
+                    this.FootingsRowDeletedEvent -= value;
                 }
             }
 
@@ -377,32 +377,32 @@ namespace DraveLin {
                 // The base handlers run first, then the typed event. With no subscriber, nothing
                 // more happens.
                 base.OnRowChanged(e);
-                if ((this.bh != null)) {
-                    this.bh(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
+                if ((this.FootingsRowChangedEvent != null)) {
+                    this.FootingsRowChangedEvent(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bg != null)) {
-                    this.bg(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
+                if ((this.FootingsRowChangingEvent != null)) {
+                    this.FootingsRowChangingEvent(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bj != null)) {
-                    this.bj(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
+                if ((this.FootingsRowDeletedEvent != null)) {
+                    this.FootingsRowDeletedEvent(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bi != null)) {
-                    this.bi(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
+                if ((this.FootingsRowDeletingEvent != null)) {
+                    this.FootingsRowDeletingEvent(this, new FootingsRowChangeEvent(((FootingsRow)(e.Row)), e.Action));
                 }
             }
             

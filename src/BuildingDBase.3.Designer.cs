@@ -70,13 +70,13 @@ namespace DraveLin {
             
             private global::System.Data.DataColumn columnRRHt;
             
-            private DTRowChangeEventHandler r;
+            private DTRowChangeEventHandler DTRowChangingEvent;
             
-            private DTRowChangeEventHandler s;
+            private DTRowChangeEventHandler DTRowChangedEvent;
             
-            private DTRowChangeEventHandler t;
+            private DTRowChangeEventHandler DTRowDeletingEvent;
             
-            private DTRowChangeEventHandler u;
+            private DTRowChangeEventHandler DTRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DTDataTable() {
@@ -322,44 +322,44 @@ namespace DraveLin {
             public event DTRowChangeEventHandler DTRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.r += value;
+                    this.DTRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.r -= value;
+                    this.DTRowChangingEvent -= value;
                 }
             }
             
             public event DTRowChangeEventHandler DTRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.s += value;
+                    this.DTRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.s -= value;
+                    this.DTRowChangedEvent -= value;
                 }
             }
             
             public event DTRowChangeEventHandler DTRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.t += value;
+                    this.DTRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.t -= value;
+                    this.DTRowDeletingEvent -= value;
                 }
             }
             
             public event DTRowChangeEventHandler DTRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.u += value;
+                    this.DTRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.u -= value;
+                    this.DTRowDeletedEvent -= value;
                 }
             }
             
@@ -548,32 +548,32 @@ namespace DraveLin {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.s != null)) {
-                    this.s(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
+                if ((this.DTRowChangedEvent != null)) {
+                    this.DTRowChangedEvent(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.r != null)) {
-                    this.r(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
+                if ((this.DTRowChangingEvent != null)) {
+                    this.DTRowChangingEvent(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.u != null)) {
-                    this.u(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
+                if ((this.DTRowDeletedEvent != null)) {
+                    this.DTRowDeletedEvent(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.t != null)) {
-                    this.t(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
+                if ((this.DTRowDeletingEvent != null)) {
+                    this.DTRowDeletingEvent(this, new DTRowChangeEvent(((DTRow)(e.Row)), e.Action));
                 }
             }
             

@@ -63,13 +63,13 @@ namespace DraveLin {
             
             private global::System.Data.DataColumn columnACT;
             
-            private WALLRowChangeEventHandler ad;
+            private WALLRowChangeEventHandler WALLRowChangingEvent;
             
-            private WALLRowChangeEventHandler ae;
+            private WALLRowChangeEventHandler WALLRowChangedEvent;
             
-            private WALLRowChangeEventHandler af;
+            private WALLRowChangeEventHandler WALLRowDeletingEvent;
             
-            private WALLRowChangeEventHandler ag;
+            private WALLRowChangeEventHandler WALLRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public WALLDataTable() {
@@ -320,44 +320,44 @@ namespace DraveLin {
                 // several threads cannot lose a subscription.
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ad += value;
+                    this.WALLRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ad -= value;
+                    this.WALLRowChangingEvent -= value;
                 }
             }
 
             public event WALLRowChangeEventHandler WALLRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ae += value;
+                    this.WALLRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ae -= value;
+                    this.WALLRowChangedEvent -= value;
                 }
             }
 
             public event WALLRowChangeEventHandler WALLRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.af += value;
+                    this.WALLRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.af -= value;
+                    this.WALLRowDeletingEvent -= value;
                 }
             }
 
             public event WALLRowChangeEventHandler WALLRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ag += value;
+                    this.WALLRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ag -= value;
+                    this.WALLRowDeletedEvent -= value;
                 }
             }
 
@@ -597,32 +597,32 @@ namespace DraveLin {
                 base.OnRowChanged(e);
                 // The delegate is null when nobody has subscribed. Without this check the call
                 // would throw.
-                if ((this.ae != null)) {
-                    this.ae(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
+                if ((this.WALLRowChangedEvent != null)) {
+                    this.WALLRowChangedEvent(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ad != null)) {
-                    this.ad(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
+                if ((this.WALLRowChangingEvent != null)) {
+                    this.WALLRowChangingEvent(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ag != null)) {
-                    this.ag(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
+                if ((this.WALLRowDeletedEvent != null)) {
+                    this.WALLRowDeletedEvent(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.af != null)) {
-                    this.af(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
+                if ((this.WALLRowDeletingEvent != null)) {
+                    this.WALLRowDeletingEvent(this, new WALLRowChangeEvent(((WALLRow)(e.Row)), e.Action));
                 }
             }
             
@@ -754,13 +754,13 @@ namespace DraveLin {
             
             private global::System.Data.DataColumn columnRF;
             
-            private SLABRowChangeEventHandler ah;
+            private SLABRowChangeEventHandler SLABRowChangingEvent;
             
-            private SLABRowChangeEventHandler ai;
+            private SLABRowChangeEventHandler SLABRowChangedEvent;
             
-            private SLABRowChangeEventHandler aj;
+            private SLABRowChangeEventHandler SLABRowDeletingEvent;
             
-            private SLABRowChangeEventHandler ak;
+            private SLABRowChangeEventHandler SLABRowDeletedEvent;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public SLABDataTable() {
@@ -915,44 +915,44 @@ namespace DraveLin {
             public event SLABRowChangeEventHandler SLABRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ah += value;
+                    this.SLABRowChangingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ah -= value;
+                    this.SLABRowChangingEvent -= value;
                 }
             }
 
             public event SLABRowChangeEventHandler SLABRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ai += value;
+                    this.SLABRowChangedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ai -= value;
+                    this.SLABRowChangedEvent -= value;
                 }
             }
 
             public event SLABRowChangeEventHandler SLABRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.aj += value;
+                    this.SLABRowDeletingEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.aj -= value;
+                    this.SLABRowDeletingEvent -= value;
                 }
             }
 
             public event SLABRowChangeEventHandler SLABRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ak += value;
+                    this.SLABRowDeletedEvent += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ak -= value;
+                    this.SLABRowDeletedEvent -= value;
                 }
             }
 
@@ -1097,32 +1097,32 @@ namespace DraveLin {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ai != null)) {
-                    this.ai(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
+                if ((this.SLABRowChangedEvent != null)) {
+                    this.SLABRowChangedEvent(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ah != null)) {
-                    this.ah(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
+                if ((this.SLABRowChangingEvent != null)) {
+                    this.SLABRowChangingEvent(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ak != null)) {
-                    this.ak(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
+                if ((this.SLABRowDeletedEvent != null)) {
+                    this.SLABRowDeletedEvent(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.aj != null)) {
-                    this.aj(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
+                if ((this.SLABRowDeletingEvent != null)) {
+                    this.SLABRowDeletingEvent(this, new SLABRowChangeEvent(((SLABRow)(e.Row)), e.Action));
                 }
             }
             
