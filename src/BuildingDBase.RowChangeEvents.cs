@@ -16,6 +16,8 @@ namespace DraveLin {
         
         public delegate void BEAMRowChangeEventHandler(object sender, BEAMRowChangeEvent e);
         
+        public delegate void WALLRowChangeEventHandler(object sender, WALLRowChangeEvent e);
+        
         public delegate void SLABRowChangeEventHandler(object sender, SLABRowChangeEvent e);
         
         public delegate void OpensRowChangeEventHandler(object sender, OpensRowChangeEvent e);
